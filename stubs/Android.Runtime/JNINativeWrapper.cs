@@ -1,0 +1,12 @@
+// Stand-in for Mono.Android's JNINativeWrapper: in this in-process VM the delegate is called as it is.
+using System;
+
+namespace Android.Runtime;
+
+public static class JNINativeWrapper
+{
+	public static Delegate CreateDelegate (Delegate dlg)
+	{
+		return dlg;
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for Mono.Android's Java.Lang.Enum: base of bound Java enums.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang;
+
+[global::Android.Runtime.Register ("java/lang/Enum", DoNotGenerateAcw=true)]
+public abstract class Enum : Object
+{
+	protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}

@@ -47,7 +47,7 @@ internal static class JavaClasses
 			var constant = new VMObject (type);
 			constant.Fields ["name"] = VM.ToJava (names [i]);
 			constant.Fields ["ordinal"] = i;
-			type.Statics [names [i]] = new VMField (names [i], "L" + Status + ";", constant);
+			type.Statics [names [i]] = new VMField ("L" + Status + ";", constant);
 		}
 	}
 
@@ -93,7 +93,7 @@ internal static class JavaClasses
 				"onBotsShown()V", "onBotsHidden()V", "onWebviewShown()V", "onWebviewHidden()V",
 				"onStripeFragmentShown()V", "onStripeFragmentClose()V", "onPurchaseComplete()V", "onShadedAreaClick()V" })
 			type.Add (Keep (callback.Substring (0, callback.IndexOf ('(')), callback.Substring (callback.IndexOf ('('))));
-		type.Statics ["shown"] = new VMField ("shown", "L" + Activity + ";", null);
+		type.Statics ["shown"] = new VMField ("L" + Activity + ";", null);
 	}
 
 	/// <summary>

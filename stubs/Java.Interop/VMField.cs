@@ -5,15 +5,12 @@ namespace Java.Interop;
 
 internal sealed class VMField
 {
-	public VMField (string name, string signature, object value)
+	public VMField (string signature, object value)
 	{
-		Name = name;
 		Signature = signature;
 		Value = value;
 		Id = VM.AddMember (this);
 	}
-
-	public string Name { get; }
 
 	public string Signature { get; }
 

@@ -177,6 +177,11 @@ public class ConversationActivityTests
 		Assert.Equal (names, activity.Calls.Select (c => c.Name));
 		Assert.Equal (states, kept);
 
+		var registered = new RegisteredActivity ();
+		JavaVM.Call (registered, "onResume", "()V");
+		Assert.Equal (1, registered.Resumed);
+		Assert.Equal ("resumed", JavaVM.Field (registered, "state"));
+
 		var plain = new ConversationActivity ();
 		var calls = new Action[] { plain.OnStart, plain.OnResume, plain.OnPause, plain.OnStop };
 		for (int i = 0; i < calls.Length; i++) {

@@ -129,7 +129,7 @@ internal static class VM
 		foreach (var method in type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
 			var declared = method.GetBaseDefinition ();
 			var register = declared.GetCustomAttribute<RegisterAttribute> (false);
-			if (method.DeclaringType.GetCustomAttribute<RegisterAttribute> (false) != null || string.IsNullOrEmpty (register?.Connector))
+			if (method.DeclaringType.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true } || string.IsNullOrEmpty (register?.Connector))
 				continue;
 			Delegate handler = null;
 			managed.Add (new VMMethod (register.Name, register.Signature, false, (self, args) => {

@@ -26,7 +26,7 @@ var received = (object[]) JavaVM.Field (chat, "onMessagesReceived");
 var unread = (object[]) JavaVM.Field (chat, "onUnreadCountChanged");
 Console.WriteLine ($"Java kept: {((System.Collections.Generic.IList<Java.Lang.Object>) received [1]).Count} messages for {JavaVM.Field ((Java.Lang.Object) received [0], "id")}, unread count {unread [1]}");
 
-Console.WriteLine ($"ConnectionStatus.Values (): {string.Join (", ", (object[]) ConnectionStatus.Values ())}");
+Console.WriteLine ($"ConnectionStatus.Values (): {string.Join (", ", ConnectionStatus.Values ())}");
 Console.WriteLine ($"ConnectionStatus.ValueOf (\"Connected\"): {ConnectionStatus.ValueOf ("Connected")}");
 try {
 	ConnectionStatus.ValueOf ("Offline");

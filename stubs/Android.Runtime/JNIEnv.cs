@@ -100,7 +100,7 @@ public static class JNIEnv
 
 	public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
 	{
-		return VM.NewRef ((VMObject) CallStatic (jmethod, parms), true);
+		return VM.NewRef (CallStatic (jmethod, parms), true);
 	}
 
 	public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod)
